@@ -1,0 +1,4 @@
+public class Level
+{
+	public static int Number = 1;
+}
