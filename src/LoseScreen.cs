@@ -38,23 +38,23 @@ public class LoseScreen : MonoBehaviour
 			// Whichever alert outcome fires, its handler removes both subscriptions, so no handler
 			// outlives the alert.
 			EtceteraAndroidManager.alertButtonClickedEvent += OnAlertButtonClicked;
-			EtceteraAndroidManager.alertCancelledEvent += HandlealertCancelledEvent;
+			EtceteraAndroidManager.alertCancelledEvent += HandleAlertCancelledEvent;
 			EtceteraAndroid.showAlert( "Next Level Locked!", "You must complete the current Level to Play the Next one.", "Okay");
 			
 		}
 	}
 
 
-	void HandlealertCancelledEvent ()
+	void HandleAlertCancelledEvent ()
 	{
 		EtceteraAndroidManager.alertButtonClickedEvent -= OnAlertButtonClicked;
-		EtceteraAndroidManager.alertCancelledEvent -= HandlealertCancelledEvent;
+		EtceteraAndroidManager.alertCancelledEvent -= HandleAlertCancelledEvent;
 	}
 	
 	void OnAlertButtonClicked( string obj )
 	{
 		EtceteraAndroidManager.alertButtonClickedEvent -= OnAlertButtonClicked;
-		EtceteraAndroidManager.alertCancelledEvent -= HandlealertCancelledEvent;
+		EtceteraAndroidManager.alertCancelledEvent -= HandleAlertCancelledEvent;
 		
 		
 		if( obj == "Skip this Level.") {
