@@ -51,13 +51,13 @@ public class LoseScreen : MonoBehaviour
 		EtceteraAndroidManager.alertCancelledEvent -= HandleAlertCancelledEvent;
 	}
 	
-	void OnAlertButtonClicked( string obj )
+	void OnAlertButtonClicked( string text )
 	{
 		EtceteraAndroidManager.alertButtonClickedEvent -= OnAlertButtonClicked;
 		EtceteraAndroidManager.alertCancelledEvent -= HandleAlertCancelledEvent;
 		
 		
-		if( obj == "Skip this Level.") {
+		if( text == "Skip this Level.") {
 			
 		
 		}
